@@ -1,11 +1,16 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Text;
 using System.Drawing;
 using System.Windows.Forms;
 using AdvancedWizardControl.WizardPages;
 using System.Net.Mail;
 using Aspose.Email;
-using Aspose.Email.Exchange;
 using Aspose.Email.Outlook;
 using AdvancedWizardControl.EventArguments;
 using System.Management;
@@ -15,6 +20,452 @@ namespace GMailBackupWizard
     public partial class Form1 : Form
     {
         int toptobottom = 1;
+
+        private ImapClient client;
+        private string saveFormat = "EML";
+        private string backupDestination;
+        private int savedCount;
+        private System.ComponentModel.BackgroundWorker backupWorker;
+
+        public Form1()
+        {
+            this.InitializeComponent();
+            this.backupWorker = new System.ComponentModel.BackgroundWorker();
+            this.backupWorker.WorkerReportsProgress = true;
+            this.backupWorker.WorkerSupportsCancellation = true;
+            this.backupWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backupWorker_DoWork);
+            this.backupWorker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backupWorker_ProgressChanged);
+            this.backupWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backupWorker_RunWorkerCompleted);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (this.components != null)
+                {
+                    this.components.Dispose();
+                }
+                if (this.client != null)
+                {
+                    this.client.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            this.connectionTypeComboBox.SelectedIndex = 2;
+            this.ShowStep();
+        }
+
+        private void ShowStep()
+        {
+            AdvancedWizardPage page = this.wizard.CurrentPage;
+            int step = this.wizard.WizardPages.IndexOf(page) + 1;
+            this.sidebarProgressBar.Maximum = this.wizard.WizardPages.Count;
+            this.sidebarProgressBar.Value = step;
+            this.sidebarProgressValueLabel.Text = step + "/" + this.wizard.WizardPages.Count;
+            this.backButton.Enabled = page == this.folderPage || page == this.formatPage || page == this.destinationPage;
+            this.nextButton.Enabled = this.client != null && (page == this.loginPage || this.backButton.Enabled);
+        }
+
+        private void Warn(string text)
+        {
+            MessageBox.Show(this, text, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        private void nextButton_Click(object sender, EventArgs e)
+        {
+            this.wizard.ClickNext();
+            this.ShowStep();
+        }
+
+        private void backButton_Click(object sender, EventArgs e)
+        {
+            this.wizard.ClickBack();
+            this.ShowStep();
+        }
+
+        private void loginButton_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                new System.Net.Mail.MailAddress(this.emailTextBox.Text);
+            }
+            catch (Exception ex) when (ex is FormatException || ex is ArgumentException)
+            {
+                this.Warn("Please enter a valid email address.");
+                return;
+            }
+            if (this.passwordTextBox.Text.Length == 0)
+            {
+                this.Warn("Please enter your password.");
+                return;
+            }
+            int port;
+            if (!int.TryParse(this.portTextBox.Text, out port))
+            {
+                this.Warn("The port must be a number.");
+                return;
+            }
+            this.Cursor = Cursors.WaitCursor;
+            try
+            {
+                ImapClient newClient = new ImapClient(this.serverTextBox.Text, port, this.emailTextBox.Text, this.passwordTextBox.Text, (SecurityOptions)this.connectionTypeComboBox.SelectedIndex);
+                if (this.client != null)
+                {
+                    this.client.Dispose();
+                }
+                this.client = newClient;
+                this.folderTreeView.Nodes.Clear();
+                foreach (ImapFolderInfo folder in this.client.ListFolders())
+                {
+                    TreeNodeCollection nodes = this.folderTreeView.Nodes;
+                    TreeNode node = null;
+                    string path = null;
+                    foreach (string part in folder.Name.Split(folder.Separator))
+                    {
+                        path = path == null ? part : path + folder.Separator + part;
+                        node = nodes[path] ?? nodes.Add(path, part);
+                        nodes = node.Nodes;
+                    }
+                    if (folder.Selectable)
+                    {
+                        node.Tag = folder.Name;
+                    }
+                }
+                this.folderTreeView.ExpandAll();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            finally
+            {
+                this.Cursor = Cursors.Default;
+            }
+            this.sidebarInfoValueLabel.Text = this.emailTextBox.Text;
+            this.wizard.GoToPage(this.wizard.WizardPages.IndexOf(this.folderPage));
+            this.ShowStep();
+        }
+
+        private void folderTreeView_AfterCheck(object sender, TreeViewEventArgs e)
+        {
+            if (e.Action != TreeViewAction.Unknown)
+            {
+                this.CheckSubfolders(e.Node);
+            }
+        }
+
+        private void CheckSubfolders(TreeNode node)
+        {
+            foreach (TreeNode child in node.Nodes)
+            {
+                child.Checked = node.Checked;
+                this.CheckSubfolders(child);
+            }
+        }
+
+        private void CollectCheckedFolders(TreeNodeCollection nodes, List<string> folders)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (node.Checked && node.Tag != null)
+                {
+                    folders.Add((string)node.Tag);
+                }
+                this.CollectCheckedFolders(node.Nodes, folders);
+            }
+        }
+
+        private void wizard_Next(object sender, WizardEventArgs e)
+        {
+            List<string> folders = new List<string>();
+            this.CollectCheckedFolders(this.folderTreeView.Nodes, folders);
+            if (this.wizard.CurrentPage == this.folderPage && folders.Count == 0)
+            {
+                this.Warn("Please tick at least one folder.");
+                e.Cancel = true;
+            }
+            else if (this.wizard.CurrentPage == this.destinationPage)
+            {
+                if (this.destinationTextBox.Text.Trim().Length == 0)
+                {
+                    this.Warn("Please choose a destination folder.");
+                    e.Cancel = true;
+                    return;
+                }
+                this.backupDestination = Directory.CreateDirectory(this.destinationTextBox.Text.Trim()).FullName;
+                this.savedCount = 0;
+                this.firstValueLabel.Text = this.secondValueLabel.Text = this.thirdValueLabel.Text = this.progressDetailLabel.Text = "";
+                this.backupProgressBar.Value = 0;
+                this.loadingCircle.Active = true;
+                this.backupWorker.RunWorkerAsync(new object[] { folders, this.backupDestination, this.saveFormat });
+            }
+        }
+
+        private void formatRadioButton1_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this.formatRadioButton1.Checked)
+            {
+                this.saveFormat = "EML";
+            }
+        }
+
+        private void formatRadioButton2_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this.formatRadioButton2.Checked)
+            {
+                this.saveFormat = "MSG";
+            }
+        }
+
+        private void formatRadioButton3_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this.formatRadioButton3.Checked)
+            {
+                this.saveFormat = "MBOX";
+            }
+        }
+
+        private void formatRadioButton4_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this.formatRadioButton4.Checked)
+            {
+                this.saveFormat = "EMLX";
+            }
+        }
+
+        private void formatRadioButton5_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this.formatRadioButton5.Checked)
+            {
+                this.saveFormat = "HTML";
+            }
+        }
+
+        private void formatRadioButton6_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this.formatRadioButton6.Checked)
+            {
+                this.saveFormat = "MHTML";
+            }
+        }
+
+        private void browseButton_Click(object sender, EventArgs e)
+        {
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog())
+            {
+                dialog.SelectedPath = this.destinationTextBox.Text;
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    this.destinationTextBox.Text = dialog.SelectedPath;
+                }
+            }
+        }
+
+        private void backupWorker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            object[] job = (object[])e.Argument;
+            List<string> folders = (List<string>)job[0];
+            string destination = (string)job[1];
+            string format = (string)job[2];
+            List<List<ImapMessageInfo>> messages = new List<List<ImapMessageInfo>>();
+            int total = 0;
+            foreach (string folder in folders)
+            {
+                this.client.SelectFolder(folder);
+                messages.Add(this.client.ListMessages());
+                total += messages[messages.Count - 1].Count;
+            }
+            for (int f = 0; f < folders.Count; f++)
+            {
+                string folderPath = Path.Combine(destination, folders[f]);
+                Directory.CreateDirectory(format == "MBOX" ? Path.GetDirectoryName(folderPath) : folderPath);
+                this.client.SelectFolder(folders[f]);
+                using (MboxrdStorageWriter mbox = format == "MBOX" ? new MboxrdStorageWriter(folderPath + ".mbox") : null)
+                {
+                    for (int m = 0; m < messages[f].Count; m++)
+                    {
+                        if (this.backupWorker.CancellationPending)
+                        {
+                            e.Cancel = true;
+                            return;
+                        }
+                        ImapMessageInfo info = messages[f][m];
+                        Aspose.Email.MailMessage message = this.client.FetchMessage(info.SequenceNumber);
+                        string name = info.SequenceNumber + " " + (message.Subject ?? "");
+                        foreach (char invalid in Path.GetInvalidFileNameChars())
+                        {
+                            name = name.Replace(invalid, '_');
+                        }
+                        string file = Path.Combine(folderPath, name.Trim());
+                        switch (format)
+                        {
+                            case "MSG":
+                                MapiMessage.FromMailMessage(message).Save(file + ".msg");
+                                break;
+                            case "MBOX":
+                                mbox.WriteMessage(message);
+                                break;
+                            case "EMLX":
+                                message.Save(file + ".emlx", SaveFormat.Emlx);
+                                break;
+                            case "HTML":
+                                message.Save(file + ".html", SaveFormat.Html);
+                                break;
+                            case "MHTML":
+                                message.Save(file + ".mht", SaveFormat.Mhtml);
+                                break;
+                            default:
+                                message.Save(file + ".eml", SaveFormat.Eml);
+                                break;
+                        }
+                        this.savedCount++;
+                        this.backupWorker.ReportProgress(this.savedCount * 100 / total, new string[] { folders[f], (m + 1) + " of " + messages[f].Count, this.savedCount.ToString(), message.Subject });
+                    }
+                }
+            }
+        }
+
+        private void backupWorker_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
+        {
+            string[] state = (string[])e.UserState;
+            this.firstValueLabel.Text = state[0];
+            this.secondValueLabel.Text = state[1];
+            this.thirdValueLabel.Text = state[2];
+            this.progressDetailLabel.Text = state[3];
+            this.backupProgressBar.Value = e.ProgressPercentage;
+        }
+
+        private void backupWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            this.loadingCircle.Active = false;
+            if (e.Error != null)
+            {
+                this.finishMessageLabel.Text = "The backup failed: " + e.Error.Message + "\n" + this.savedCount + " messages were saved.";
+            }
+            else if (e.Cancelled)
+            {
+                this.finishMessageLabel.Text = "The backup was stopped.\n" + this.savedCount + " messages were saved to\n" + this.backupDestination;
+            }
+            else
+            {
+                this.finishMessageLabel.Text = this.savedCount + " messages were saved to\n" + this.backupDestination;
+            }
+            this.wizard.GoToPage(this.wizard.WizardPages.IndexOf(this.finishPage));
+            this.ShowStep();
+        }
+
+        private void progressActionButton_Click(object sender, EventArgs e)
+        {
+            this.backupWorker.CancelAsync();
+        }
+
+        private void fileStartMenuItem_Click(object sender, EventArgs e)
+        {
+            if (this.backupWorker.IsBusy)
+            {
+                return;
+            }
+            if (this.client != null)
+            {
+                this.client.Dispose();
+                this.client = null;
+            }
+            this.folderTreeView.Nodes.Clear();
+            this.sidebarInfoValueLabel.Text = "";
+            this.wizard.GoToPage(0);
+            this.ShowStep();
+        }
+
+        private void helpContentsMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(this, "How to back up your Gmail account:\n\n"
+                + "1. Log in with your email address and password.\n"
+                + "2. Tick the folders to back up.\n"
+                + "3. Pick a save format.\n"
+                + "4. Pick a destination folder.\n"
+                + "5. Click Next to back up; Stop ends the backup early.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void aboutMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(this, Application.ProductName + " " + Application.ProductVersion, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void registerMenuItem_Click(object sender, EventArgs e)
+        {
+            string key;
+            using (Form keyForm = new Form())
+            {
+                TextBox keyTextBox = new TextBox();
+                Button okButton = new Button();
+                Button cancelButton = new Button();
+                keyTextBox.Location = new System.Drawing.Point(12, 12);
+                keyTextBox.Size = new System.Drawing.Size(260, 20);
+                okButton.Location = new System.Drawing.Point(116, 44);
+                okButton.Text = "OK";
+                okButton.DialogResult = DialogResult.OK;
+                cancelButton.Location = new System.Drawing.Point(197, 44);
+                cancelButton.Text = "Cancel";
+                cancelButton.DialogResult = DialogResult.Cancel;
+                keyForm.Text = "Register";
+                keyForm.ClientSize = new System.Drawing.Size(284, 79);
+                keyForm.FormBorderStyle = FormBorderStyle.FixedDialog;
+                keyForm.StartPosition = FormStartPosition.CenterParent;
+                keyForm.AcceptButton = okButton;
+                keyForm.CancelButton = cancelButton;
+                keyForm.Controls.AddRange(new Control[] { keyTextBox, okButton, cancelButton });
+                if (keyForm.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                key = keyTextBox.Text.Trim();
+            }
+            if (key.Length == 0)
+            {
+                this.Warn("Please enter your licence key.");
+                return;
+            }
+            try
+            {
+                using (WebClient web = new WebClient())
+                {
+                    web.Encoding = Encoding.UTF8;
+                    string answer = Encoding.UTF8.GetString(web.UploadValues(ConfigurationManager.AppSettings["StoreUrl"] + "register", new NameValueCollection { { "key", key } }));
+                    this.footerNoticeLabel.Visible = false;
+                    MessageBox.Show(this, answer, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+            catch (WebException ex) when (ex.Response != null)
+            {
+                using (StreamReader reader = new StreamReader(ex.Response.GetResponseStream()))
+                {
+                    this.Warn("The licence server refused the key: " + reader.ReadToEnd());
+                }
+            }
+            catch (WebException ex)
+            {
+                MessageBox.Show(this, "The licence server cannot be reached: " + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void buyNowMenuItem_Click(object sender, EventArgs e)
+        {
+            string url = ConfigurationManager.AppSettings["StoreUrl"] + "buy";
+            try
+            {
+                Process.Start(url);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                MessageBox.Show(this, "Open this address in your web browser to buy a licence:\n" + url, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
 
         private void InitializeComponent()
         {
@@ -182,14 +633,14 @@ namespace GMailBackupWizard
             this.fileMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("")));
             this.fileMenuItem.Name = "";
             this.fileMenuItem.Size = new System.Drawing.Size(95, 28);
-            this.fileMenuItem.Text = "";
+            this.fileMenuItem.Text = "File";
             // 
             // fileStartMenuItem
             // 
             this.fileStartMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("")));
             this.fileStartMenuItem.Name = "";
             this.fileStartMenuItem.Size = new System.Drawing.Size(103, 22);
-            this.fileStartMenuItem.Text = "";
+            this.fileStartMenuItem.Text = "Start";
             this.fileStartMenuItem.Click += new System.EventHandler(this.fileStartMenuItem_Click);
             // 
             // fileOtherMenuItem
@@ -208,14 +659,14 @@ namespace GMailBackupWizard
             this.helpMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("")));
             this.helpMenuItem.Name = "";
             this.helpMenuItem.Size = new System.Drawing.Size(102, 28);
-            this.helpMenuItem.Text = "";
+            this.helpMenuItem.Text = "Help";
             // 
             // helpContentsMenuItem
             // 
             this.helpContentsMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("")));
             this.helpContentsMenuItem.Name = "";
             this.helpContentsMenuItem.Size = new System.Drawing.Size(168, 22);
-            this.helpContentsMenuItem.Text = "";
+            this.helpContentsMenuItem.Text = "Contents";
             this.helpContentsMenuItem.Click += new System.EventHandler(this.helpContentsMenuItem_Click);
             // 
             // aboutMenuItem
@@ -223,7 +674,7 @@ namespace GMailBackupWizard
             this.aboutMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("")));
             this.aboutMenuItem.Name = "";
             this.aboutMenuItem.Size = new System.Drawing.Size(168, 22);
-            this.aboutMenuItem.Text = "";
+            this.aboutMenuItem.Text = "About";
             this.aboutMenuItem.Click += new System.EventHandler(this.aboutMenuItem_Click);
             // 
             // registerMenuItem
@@ -232,7 +683,7 @@ namespace GMailBackupWizard
             this.registerMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("")));
             this.registerMenuItem.Name = "";
             this.registerMenuItem.Size = new System.Drawing.Size(169, 28);
-            this.registerMenuItem.Text = "";
+            this.registerMenuItem.Text = "Register";
             this.registerMenuItem.Click += new System.EventHandler(this.registerMenuItem_Click);
             // 
             // buyNowMenuItem
@@ -242,7 +693,7 @@ namespace GMailBackupWizard
             this.buyNowMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("")));
             this.buyNowMenuItem.Name = "";
             this.buyNowMenuItem.Size = new System.Drawing.Size(125, 28);
-            this.buyNowMenuItem.Text = "";
+            this.buyNowMenuItem.Text = "Buy Now";
             this.buyNowMenuItem.Click += new System.EventHandler(this.buyNowMenuItem_Click);
             // 
             // logoPictureBox
@@ -288,7 +739,7 @@ namespace GMailBackupWizard
             this.footerNoticeLabel.Name = "";
             this.footerNoticeLabel.Size = new System.Drawing.Size(734, 27);
             this.footerNoticeLabel.TabIndex = 11;
-            this.footerNoticeLabel.Text = "";
+            this.footerNoticeLabel.Text = "This copy is unregistered. Use Register to enter your licence key, or Buy Now to get one.";
             this.footerNoticeLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // headerPanel
@@ -372,7 +823,7 @@ namespace GMailBackupWizard
             this.progressActionButton.Name = "";
             this.progressActionButton.Size = new System.Drawing.Size(137, 27);
             this.progressActionButton.TabIndex = 65;
-            this.progressActionButton.Text = "";
+            this.progressActionButton.Text = "Stop";
             this.progressActionButton.UseVisualStyleBackColor = true;
             this.progressActionButton.Click += new System.EventHandler(this.progressActionButton_Click);
             // 
@@ -393,7 +844,7 @@ namespace GMailBackupWizard
             this.progressGroupBox.Size = new System.Drawing.Size(477, 302);
             this.progressGroupBox.TabIndex = 64;
             this.progressGroupBox.TabStop = false;
-            this.progressGroupBox.Text = "";
+            this.progressGroupBox.Text = "Progress";
             // 
             // firstCaptionLabel
             // 
@@ -403,7 +854,7 @@ namespace GMailBackupWizard
             this.firstCaptionLabel.Name = "";
             this.firstCaptionLabel.Size = new System.Drawing.Size(113, 13);
             this.firstCaptionLabel.TabIndex = 55;
-            this.firstCaptionLabel.Text = "";
+            this.firstCaptionLabel.Text = "Folder:";
             // 
             // secondCaptionLabel
             // 
@@ -413,7 +864,7 @@ namespace GMailBackupWizard
             this.secondCaptionLabel.Name = "";
             this.secondCaptionLabel.Size = new System.Drawing.Size(94, 13);
             this.secondCaptionLabel.TabIndex = 56;
-            this.secondCaptionLabel.Text = "";
+            this.secondCaptionLabel.Text = "Messages:";
             // 
             // thirdCaptionLabel
             // 
@@ -423,7 +874,7 @@ namespace GMailBackupWizard
             this.thirdCaptionLabel.Name = "";
             this.thirdCaptionLabel.Size = new System.Drawing.Size(99, 13);
             this.thirdCaptionLabel.TabIndex = 57;
-            this.thirdCaptionLabel.Text = "";
+            this.thirdCaptionLabel.Text = "Total saved:";
             // 
             // progressDetailLabel
             // 
@@ -501,7 +952,7 @@ namespace GMailBackupWizard
             this.progressHeaderLabel.Name = "";
             this.progressHeaderLabel.Size = new System.Drawing.Size(188, 18);
             this.progressHeaderLabel.TabIndex = 45;
-            this.progressHeaderLabel.Text = "";
+            this.progressHeaderLabel.Text = "Backing up your messages";
             // 
             // backupProgressBar
             // 
@@ -542,7 +993,7 @@ namespace GMailBackupWizard
             this.browseButton.Name = "";
             this.browseButton.Size = new System.Drawing.Size(109, 29);
             this.browseButton.TabIndex = 55;
-            this.browseButton.Text = "";
+            this.browseButton.Text = "Browse...";
             this.browseButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.browseButton.UseVisualStyleBackColor = true;
             this.browseButton.Click += new System.EventHandler(this.browseButton_Click);
@@ -563,7 +1014,7 @@ namespace GMailBackupWizard
             this.destinationLabel.Name = "";
             this.destinationLabel.Size = new System.Drawing.Size(91, 13);
             this.destinationLabel.TabIndex = 53;
-            this.destinationLabel.Text = "";
+            this.destinationLabel.Text = "Destination folder:";
             // 
             // destinationHeaderPanel
             // 
@@ -595,7 +1046,7 @@ namespace GMailBackupWizard
             this.destinationHeaderLabel.Name = "";
             this.destinationHeaderLabel.Size = new System.Drawing.Size(173, 18);
             this.destinationHeaderLabel.TabIndex = 45;
-            this.destinationHeaderLabel.Text = "";
+            this.destinationHeaderLabel.Text = "Choose where to save the backup";
             // 
             // formatPage
             // 
@@ -679,7 +1130,7 @@ namespace GMailBackupWizard
             this.formatRadioButton4.Name = "";
             this.formatRadioButton4.Size = new System.Drawing.Size(250, 57);
             this.formatRadioButton4.TabIndex = 4;
-            this.formatRadioButton4.Text = "";
+            this.formatRadioButton4.Text = "EMLX (.emlx)";
             this.formatRadioButton4.UseVisualStyleBackColor = true;
             this.formatRadioButton4.CheckedChanged += new System.EventHandler(this.formatRadioButton4_CheckedChanged);
             // 
@@ -691,7 +1142,7 @@ namespace GMailBackupWizard
             this.formatRadioButton2.Name = "";
             this.formatRadioButton2.Size = new System.Drawing.Size(104, 70);
             this.formatRadioButton2.TabIndex = 2;
-            this.formatRadioButton2.Text = "";
+            this.formatRadioButton2.Text = "MSG (.msg)";
             this.formatRadioButton2.UseVisualStyleBackColor = true;
             this.formatRadioButton2.CheckedChanged += new System.EventHandler(this.formatRadioButton2_CheckedChanged);
             // 
@@ -714,7 +1165,7 @@ namespace GMailBackupWizard
             this.formatRadioButton5.Name = "";
             this.formatRadioButton5.Size = new System.Drawing.Size(250, 70);
             this.formatRadioButton5.TabIndex = 5;
-            this.formatRadioButton5.Text = "";
+            this.formatRadioButton5.Text = "HTML (.html)";
             this.formatRadioButton5.UseVisualStyleBackColor = true;
             this.formatRadioButton5.CheckedChanged += new System.EventHandler(this.formatRadioButton5_CheckedChanged);
             // 
@@ -726,7 +1177,7 @@ namespace GMailBackupWizard
             this.formatRadioButton3.Name = "";
             this.formatRadioButton3.Size = new System.Drawing.Size(250, 65);
             this.formatRadioButton3.TabIndex = 3;
-            this.formatRadioButton3.Text = "";
+            this.formatRadioButton3.Text = "MBOX (.mbox)";
             this.formatRadioButton3.UseVisualStyleBackColor = true;
             this.formatRadioButton3.CheckedChanged += new System.EventHandler(this.formatRadioButton3_CheckedChanged);
             // 
@@ -749,7 +1200,7 @@ namespace GMailBackupWizard
             this.formatRadioButton6.Name = "";
             this.formatRadioButton6.Size = new System.Drawing.Size(104, 57);
             this.formatRadioButton6.TabIndex = 6;
-            this.formatRadioButton6.Text = "";
+            this.formatRadioButton6.Text = "MHTML (.mht)";
             this.formatRadioButton6.UseVisualStyleBackColor = true;
             this.formatRadioButton6.CheckedChanged += new System.EventHandler(this.formatRadioButton6_CheckedChanged);
             // 
@@ -785,7 +1236,7 @@ namespace GMailBackupWizard
             this.formatRadioButton1.Size = new System.Drawing.Size(104, 65);
             this.formatRadioButton1.TabIndex = 1;
             this.formatRadioButton1.TabStop = true;
-            this.formatRadioButton1.Text = "";
+            this.formatRadioButton1.Text = "EML (.eml)";
             this.formatRadioButton1.UseVisualStyleBackColor = true;
             this.formatRadioButton1.CheckedChanged += new System.EventHandler(this.formatRadioButton1_CheckedChanged);
             // 
@@ -819,7 +1270,7 @@ namespace GMailBackupWizard
             this.formatHeaderLabel.Name = "";
             this.formatHeaderLabel.Size = new System.Drawing.Size(126, 18);
             this.formatHeaderLabel.TabIndex = 45;
-            this.formatHeaderLabel.Text = "";
+            this.formatHeaderLabel.Text = "Choose the save format";
             // 
             // formatNoteLabel
             // 
@@ -831,7 +1282,7 @@ namespace GMailBackupWizard
             this.formatNoteLabel.Name = "";
             this.formatNoteLabel.Size = new System.Drawing.Size(253, 18);
             this.formatNoteLabel.TabIndex = 5;
-            this.formatNoteLabel.Text = "";
+            this.formatNoteLabel.Text = "One format for all messages";
             // 
             // folderPage
             // 
@@ -877,22 +1328,6 @@ namespace GMailBackupWizard
             // 
             this.folderImageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("")));
             this.folderImageList.TransparentColor = System.Drawing.Color.Transparent;
-            this.folderImageList.Images.SetKeyName(0, "");
-            this.folderImageList.Images.SetKeyName(1, "");
-            this.folderImageList.Images.SetKeyName(2, "");
-            this.folderImageList.Images.SetKeyName(3, "");
-            this.folderImageList.Images.SetKeyName(4, "");
-            this.folderImageList.Images.SetKeyName(5, "");
-            this.folderImageList.Images.SetKeyName(6, "");
-            this.folderImageList.Images.SetKeyName(7, "");
-            this.folderImageList.Images.SetKeyName(8, "");
-            this.folderImageList.Images.SetKeyName(9, "");
-            this.folderImageList.Images.SetKeyName(10, "");
-            this.folderImageList.Images.SetKeyName(11, "");
-            this.folderImageList.Images.SetKeyName(12, "");
-            this.folderImageList.Images.SetKeyName(13, "");
-            this.folderImageList.Images.SetKeyName(14, "");
-            this.folderImageList.Images.SetKeyName(15, "");
             // 
             // folderHeaderPanel
             // 
@@ -924,7 +1359,7 @@ namespace GMailBackupWizard
             this.folderHeaderLabel.Name = "";
             this.folderHeaderLabel.Size = new System.Drawing.Size(225, 18);
             this.folderHeaderLabel.TabIndex = 45;
-            this.folderHeaderLabel.Text = "";
+            this.folderHeaderLabel.Text = "Choose the folders to back up";
             // 
             // folderNoteLabel
             // 
@@ -937,7 +1372,7 @@ namespace GMailBackupWizard
             this.folderNoteLabel.Name = "";
             this.folderNoteLabel.Size = new System.Drawing.Size(88, 18);
             this.folderNoteLabel.TabIndex = 4;
-            this.folderNoteLabel.Text = "";
+            this.folderNoteLabel.Text = "Tick folders";
             // 
             // loginPage
             // 
@@ -992,7 +1427,7 @@ namespace GMailBackupWizard
             this.serverLabel.Name = "";
             this.serverLabel.Size = new System.Drawing.Size(154, 17);
             this.serverLabel.TabIndex = 56;
-            this.serverLabel.Text = "";
+            this.serverLabel.Text = "IMAP server";
             // 
             // serverTextBox
             // 
@@ -1002,7 +1437,7 @@ namespace GMailBackupWizard
             this.serverTextBox.Name = "";
             this.serverTextBox.Size = new System.Drawing.Size(283, 20);
             this.serverTextBox.TabIndex = 57;
-            this.serverTextBox.Text = "";
+            this.serverTextBox.Text = "imap.gmail.com";
             // 
             // loginButton
             // 
@@ -1015,7 +1450,7 @@ namespace GMailBackupWizard
             this.loginButton.Name = "";
             this.loginButton.Size = new System.Drawing.Size(227, 38);
             this.loginButton.TabIndex = 50;
-            this.loginButton.Text = "";
+            this.loginButton.Text = "Login";
             this.loginButton.UseVisualStyleBackColor = false;
             this.loginButton.Click += new System.EventHandler(this.loginButton_Click);
             // 
@@ -1027,7 +1462,7 @@ namespace GMailBackupWizard
             this.portTextBox.Name = "";
             this.portTextBox.Size = new System.Drawing.Size(283, 20);
             this.portTextBox.TabIndex = 61;
-            this.portTextBox.Text = "";
+            this.portTextBox.Text = "993";
             // 
             // emailLabel
             // 
@@ -1038,7 +1473,7 @@ namespace GMailBackupWizard
             this.emailLabel.Name = "";
             this.emailLabel.Size = new System.Drawing.Size(79, 17);
             this.emailLabel.TabIndex = 52;
-            this.emailLabel.Text = "";
+            this.emailLabel.Text = "Email address";
             // 
             // connectionTypeComboBox
             // 
@@ -1047,11 +1482,11 @@ namespace GMailBackupWizard
             this.connectionTypeComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.connectionTypeComboBox.FormattingEnabled = true;
             this.connectionTypeComboBox.Items.AddRange(new object[] {
-            "",
-            "",
-            "",
-            "",
-            ""});
+            "None",
+            "SSLExplicit",
+            "SSLImplicit",
+            "SSLAuto",
+            "Auto"});
             this.connectionTypeComboBox.Location = new System.Drawing.Point(178, 152);
             this.connectionTypeComboBox.Name = "";
             this.connectionTypeComboBox.Size = new System.Drawing.Size(283, 21);
@@ -1066,7 +1501,7 @@ namespace GMailBackupWizard
             this.passwordLabel.Name = "";
             this.passwordLabel.Size = new System.Drawing.Size(81, 17);
             this.passwordLabel.TabIndex = 53;
-            this.passwordLabel.Text = "";
+            this.passwordLabel.Text = "Password";
             // 
             // portLabel
             // 
@@ -1077,7 +1512,7 @@ namespace GMailBackupWizard
             this.portLabel.Name = "";
             this.portLabel.Size = new System.Drawing.Size(46, 17);
             this.portLabel.TabIndex = 60;
-            this.portLabel.Text = "";
+            this.portLabel.Text = "Port";
             // 
             // emailTextBox
             // 
@@ -1098,7 +1533,7 @@ namespace GMailBackupWizard
             this.connectionTypeLabel.Name = "";
             this.connectionTypeLabel.Size = new System.Drawing.Size(113, 17);
             this.connectionTypeLabel.TabIndex = 59;
-            this.connectionTypeLabel.Text = "";
+            this.connectionTypeLabel.Text = "Connection type";
             // 
             // passwordTextBox
             // 
@@ -1124,7 +1559,7 @@ namespace GMailBackupWizard
             this.loginNotesGroupBox.Size = new System.Drawing.Size(476, 136);
             this.loginNotesGroupBox.TabIndex = 63;
             this.loginNotesGroupBox.TabStop = false;
-            this.loginNotesGroupBox.Text = "";
+            this.loginNotesGroupBox.Text = "Notes";
             // 
             // noteLabel3
             // 
@@ -1134,7 +1569,7 @@ namespace GMailBackupWizard
             this.noteLabel3.Name = "";
             this.noteLabel3.Size = new System.Drawing.Size(278, 13);
             this.noteLabel3.TabIndex = 66;
-            this.noteLabel3.Text = "";
+            this.noteLabel3.Text = "3. Gmail's server is imap.gmail.com, port 993.";
             // 
             // noteLabel4
             // 
@@ -1144,7 +1579,7 @@ namespace GMailBackupWizard
             this.noteLabel4.Name = "";
             this.noteLabel4.Size = new System.Drawing.Size(222, 13);
             this.noteLabel4.TabIndex = 65;
-            this.noteLabel4.Text = "";
+            this.noteLabel4.Text = "4. Your password goes only to that server.";
             // 
             // noteLabel2
             // 
@@ -1154,7 +1589,7 @@ namespace GMailBackupWizard
             this.noteLabel2.Name = "";
             this.noteLabel2.Size = new System.Drawing.Size(306, 13);
             this.noteLabel2.TabIndex = 64;
-            this.noteLabel2.Text = "";
+            this.noteLabel2.Text = "2. With 2-step verification, use an app password.";
             // 
             // noteLabel1
             // 
@@ -1164,7 +1599,7 @@ namespace GMailBackupWizard
             this.noteLabel1.Name = "";
             this.noteLabel1.Size = new System.Drawing.Size(200, 13);
             this.noteLabel1.TabIndex = 63;
-            this.noteLabel1.Text = "";
+            this.noteLabel1.Text = "1. Turn on IMAP in Gmail's settings.";
             // 
             // notesTitleLabel
             // 
@@ -1175,7 +1610,7 @@ namespace GMailBackupWizard
             this.notesTitleLabel.Name = "";
             this.notesTitleLabel.Size = new System.Drawing.Size(405, 13);
             this.notesTitleLabel.TabIndex = 62;
-            this.notesTitleLabel.Text = "";
+            this.notesTitleLabel.Text = "Before you log in to Gmail:";
             // 
             // loginHeaderPanel
             // 
@@ -1207,7 +1642,7 @@ namespace GMailBackupWizard
             this.loginHeaderLabel.Name = "";
             this.loginHeaderLabel.Size = new System.Drawing.Size(160, 18);
             this.loginHeaderLabel.TabIndex = 45;
-            this.loginHeaderLabel.Text = "";
+            this.loginHeaderLabel.Text = "Log in to your Gmail account";
             // 
             // finishPage
             // 
@@ -1259,7 +1694,7 @@ namespace GMailBackupWizard
             this.finishHeaderLabel.Name = "";
             this.finishHeaderLabel.Size = new System.Drawing.Size(178, 18);
             this.finishHeaderLabel.TabIndex = 45;
-            this.finishHeaderLabel.Text = "";
+            this.finishHeaderLabel.Text = "Backup finished";
             // 
             // finishMessageLabel
             // 
@@ -1281,7 +1716,7 @@ namespace GMailBackupWizard
             this.footerInfoLabel.Name = "";
             this.footerInfoLabel.Size = new System.Drawing.Size(440, 26);
             this.footerInfoLabel.TabIndex = 48;
-            this.footerInfoLabel.Text = "";
+            this.footerInfoLabel.Text = "Back up the folders of your Gmail account to this computer.";
             this.footerInfoLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // sidebarProgressCaptionLabel
@@ -1292,7 +1727,7 @@ namespace GMailBackupWizard
             this.sidebarProgressCaptionLabel.Name = "";
             this.sidebarProgressCaptionLabel.Size = new System.Drawing.Size(32, 13);
             this.sidebarProgressCaptionLabel.TabIndex = 26;
-            this.sidebarProgressCaptionLabel.Text = "";
+            this.sidebarProgressCaptionLabel.Text = "Step";
             // 
             // sidebarProgressValueLabel
             // 
@@ -1325,7 +1760,7 @@ namespace GMailBackupWizard
             this.nextButton.Name = "";
             this.nextButton.Size = new System.Drawing.Size(135, 34);
             this.nextButton.TabIndex = 14;
-            this.nextButton.Text = "";
+            this.nextButton.Text = "Next";
             this.nextButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.nextButton.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
             this.nextButton.UseVisualStyleBackColor = false;
@@ -1344,7 +1779,7 @@ namespace GMailBackupWizard
             this.backButton.Name = "";
             this.backButton.Size = new System.Drawing.Size(135, 34);
             this.backButton.TabIndex = 15;
-            this.backButton.Text = "";
+            this.backButton.Text = "Back";
             this.backButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.backButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.backButton.UseVisualStyleBackColor = false;
@@ -1385,7 +1820,7 @@ namespace GMailBackupWizard
             this.sidebarInfoCaptionLabel.Name = "";
             this.sidebarInfoCaptionLabel.Size = new System.Drawing.Size(54, 13);
             this.sidebarInfoCaptionLabel.TabIndex = 28;
-            this.sidebarInfoCaptionLabel.Text = "";
+            this.sidebarInfoCaptionLabel.Text = "Account:";
             // 
             // sidebarPictureBox
             // 
@@ -1427,7 +1862,7 @@ namespace GMailBackupWizard
             this.MinimumSize = new System.Drawing.Size(742, 665);
             this.Name = "";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "";
+            this.Text = "Gmail Backup Wizard";
             this.Load += new System.EventHandler(this.Form1_Load);
             this.menuStrip.ResumeLayout(false);
             this.menuStrip.PerformLayout();
@@ -1483,5 +1918,106 @@ namespace GMailBackupWizard
             this.footerPanel.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.MenuStrip menuStrip;
+        private System.Windows.Forms.ToolStripMenuItem fileMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fileStartMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fileOtherMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem helpMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem helpContentsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aboutMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem registerMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem buyNowMenuItem;
+        private System.Windows.Forms.PictureBox logoPictureBox;
+        private System.Windows.Forms.PictureBox bannerPictureBox;
+        private System.Windows.Forms.Panel headerSeparatorPanel;
+        private System.Windows.Forms.Label footerNoticeLabel;
+        private System.Windows.Forms.Panel headerPanel;
+        private AdvancedWizardControl.Wizard.AdvancedWizard wizard;
+        private AdvancedWizardControl.WizardPages.AdvancedWizardPage progressPage;
+        private System.Windows.Forms.Button progressActionButton;
+        private System.Windows.Forms.GroupBox progressGroupBox;
+        private System.Windows.Forms.Label firstCaptionLabel;
+        private System.Windows.Forms.Label secondCaptionLabel;
+        private System.Windows.Forms.Label thirdCaptionLabel;
+        private System.Windows.Forms.Label progressDetailLabel;
+        private System.Windows.Forms.Label thirdValueLabel;
+        private System.Windows.Forms.Label secondValueLabel;
+        private System.Windows.Forms.Label firstValueLabel;
+        private System.Windows.Forms.Panel progressHeaderPanel;
+        private MRG.Controls.UI.LoadingCircle loadingCircle;
+        private System.Windows.Forms.Label progressHeaderLabel;
+        private System.Windows.Forms.ProgressBar backupProgressBar;
+        private AdvancedWizardControl.WizardPages.AdvancedWizardPage destinationPage;
+        private System.Windows.Forms.Button browseButton;
+        private System.Windows.Forms.TextBox destinationTextBox;
+        private System.Windows.Forms.Label destinationLabel;
+        private System.Windows.Forms.Panel destinationHeaderPanel;
+        private System.Windows.Forms.PictureBox destinationHeaderPictureBox;
+        private System.Windows.Forms.Label destinationHeaderLabel;
+        private AdvancedWizardControl.WizardPages.AdvancedWizardPage formatPage;
+        private System.Windows.Forms.TableLayoutPanel formatTableLayoutPanel;
+        private System.Windows.Forms.PictureBox formatPictureBox6;
+        private System.Windows.Forms.PictureBox formatPictureBox5;
+        private System.Windows.Forms.RadioButton formatRadioButton4;
+        private System.Windows.Forms.RadioButton formatRadioButton2;
+        private System.Windows.Forms.PictureBox formatPictureBox4;
+        private System.Windows.Forms.RadioButton formatRadioButton5;
+        private System.Windows.Forms.RadioButton formatRadioButton3;
+        private System.Windows.Forms.PictureBox formatPictureBox2;
+        private System.Windows.Forms.RadioButton formatRadioButton6;
+        private System.Windows.Forms.PictureBox formatPictureBox3;
+        private System.Windows.Forms.PictureBox formatPictureBox1;
+        private System.Windows.Forms.RadioButton formatRadioButton1;
+        private System.Windows.Forms.Panel formatHeaderPanel;
+        private System.Windows.Forms.PictureBox formatHeaderPictureBox;
+        private System.Windows.Forms.Label formatHeaderLabel;
+        private System.Windows.Forms.Label formatNoteLabel;
+        private AdvancedWizardControl.WizardPages.AdvancedWizardPage folderPage;
+        private System.Windows.Forms.TreeView folderTreeView;
+        private System.Windows.Forms.ImageList folderImageList;
+        private System.Windows.Forms.Panel folderHeaderPanel;
+        private System.Windows.Forms.PictureBox folderHeaderPictureBox;
+        private System.Windows.Forms.Label folderHeaderLabel;
+        private System.Windows.Forms.Label folderNoteLabel;
+        private AdvancedWizardControl.WizardPages.AdvancedWizardPage loginPage;
+        private System.Windows.Forms.GroupBox loginGroupBox;
+        private System.Windows.Forms.Label serverLabel;
+        private System.Windows.Forms.TextBox serverTextBox;
+        private System.Windows.Forms.Button loginButton;
+        private System.Windows.Forms.TextBox portTextBox;
+        private System.Windows.Forms.Label emailLabel;
+        private System.Windows.Forms.ComboBox connectionTypeComboBox;
+        private System.Windows.Forms.Label passwordLabel;
+        private System.Windows.Forms.Label portLabel;
+        private System.Windows.Forms.TextBox emailTextBox;
+        private System.Windows.Forms.Label connectionTypeLabel;
+        private System.Windows.Forms.TextBox passwordTextBox;
+        private System.Windows.Forms.GroupBox loginNotesGroupBox;
+        private System.Windows.Forms.Label noteLabel3;
+        private System.Windows.Forms.Label noteLabel4;
+        private System.Windows.Forms.Label noteLabel2;
+        private System.Windows.Forms.Label noteLabel1;
+        private System.Windows.Forms.Label notesTitleLabel;
+        private System.Windows.Forms.Panel loginHeaderPanel;
+        private System.Windows.Forms.PictureBox loginHeaderPictureBox;
+        private System.Windows.Forms.Label loginHeaderLabel;
+        private AdvancedWizardControl.WizardPages.AdvancedWizardPage finishPage;
+        private System.Windows.Forms.Panel finishHeaderPanel;
+        private System.Windows.Forms.PictureBox finishHeaderPictureBox;
+        private System.Windows.Forms.Label finishHeaderLabel;
+        private System.Windows.Forms.Label finishMessageLabel;
+        private System.Windows.Forms.Label footerInfoLabel;
+        private System.Windows.Forms.Label sidebarProgressCaptionLabel;
+        private System.Windows.Forms.Label sidebarProgressValueLabel;
+        private System.Windows.Forms.ProgressBar sidebarProgressBar;
+        private System.Windows.Forms.Button nextButton;
+        private System.Windows.Forms.Button backButton;
+        private System.Windows.Forms.Panel sidebarPanel;
+        private System.Windows.Forms.Label sidebarInfoValueLabel;
+        private System.Windows.Forms.Label sidebarInfoCaptionLabel;
+        private System.Windows.Forms.PictureBox sidebarPictureBox;
+        private System.Windows.Forms.Panel footerPanel;
     }
 }

@@ -8,6 +8,12 @@ namespace Initialization
 
         internal static void Initialize()
         {
+            if (initialized)
+            {
+                return;
+            }
+            initialized = true;
+            ServicePointManager.SecurityProtocol |= SecurityProtocolTypeExtensions.Tls12 | SecurityProtocolTypeExtensions.Tls11;
         }
     }
 }
