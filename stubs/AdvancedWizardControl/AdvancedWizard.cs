@@ -71,7 +71,7 @@ namespace AdvancedWizardControl.Wizard
 
         public bool ButtonsVisible { get; set; }
 
-        public new bool CancelButton { get; set; }
+        public bool CancelButton { get; set; }
 
         public string CancelButtonText { get; set; }
 
