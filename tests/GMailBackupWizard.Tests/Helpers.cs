@@ -61,7 +61,8 @@ namespace GMailBackupWizard.Tests
 
         public void StartStore()
         {
-            ProcessStartInfo info = new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs", "store", "server.py") + "\" 8085");
+            int port = new Uri(System.Configuration.ConfigurationManager.AppSettings["StoreUrl"]).Port;
+            ProcessStartInfo info = new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs", "store", "server.py") + "\" " + port);
             info.UseShellExecute = false;
             info.RedirectStandardError = true;
             this.store = Process.Start(info);

@@ -101,7 +101,7 @@ namespace GMailBackupWizard.Tests
         {
             using (Driver driver = new Driver())
             {
-                Assert.Contains("http://localhost:8085/buy", Assert.Single(driver.Dialogs(() => driver.Get<ToolStripMenuItem>("buyNowMenuItem").PerformClick())));
+                Assert.Contains(System.Configuration.ConfigurationManager.AppSettings["StoreUrl"] + "buy", Assert.Single(driver.Dialogs(() => driver.Get<ToolStripMenuItem>("buyNowMenuItem").PerformClick())));
             }
         }
     }
