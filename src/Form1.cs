@@ -435,7 +435,6 @@ namespace GMailBackupWizard
             {
                 using (WebClient web = new WebClient())
                 {
-                    web.Encoding = Encoding.UTF8;
                     string answer = Encoding.UTF8.GetString(web.UploadValues(ConfigurationManager.AppSettings["StoreUrl"] + "register", new NameValueCollection { { "key", key } }));
                     this.footerNoticeLabel.Visible = false;
                     MessageBox.Show(this, answer, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
