@@ -198,7 +198,16 @@ namespace GMailBackupWizard
                     e.Cancel = true;
                     return;
                 }
-                this.backupDestination = Directory.CreateDirectory(this.destinationTextBox.Text.Trim()).FullName;
+                try
+                {
+                    this.backupDestination = Directory.CreateDirectory(this.destinationTextBox.Text.Trim()).FullName;
+                }
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is NotSupportedException)
+                {
+                    this.Warn("The destination folder cannot be created: " + ex.Message);
+                    e.Cancel = true;
+                    return;
+                }
                 this.savedCount = 0;
                 this.firstValueLabel.Text = this.secondValueLabel.Text = this.thirdValueLabel.Text = this.progressDetailLabel.Text = "";
                 this.backupProgressBar.Value = 0;
@@ -283,7 +292,16 @@ namespace GMailBackupWizard
             }
             for (int f = 0; f < folders.Count; f++)
             {
-                string folderPath = Path.Combine(destination, folders[f]);
+                string folderPath = destination;
+                foreach (string part in folders[f].Split('/'))
+                {
+                    string segment = part;
+                    foreach (char invalid in Path.GetInvalidFileNameChars())
+                    {
+                        segment = segment.Replace(invalid, '_');
+                    }
+                    folderPath = Path.Combine(folderPath, segment.Trim('.').Length == 0 ? "_" : segment);
+                }
                 Directory.CreateDirectory(format == "MBOX" ? Path.GetDirectoryName(folderPath) : folderPath);
                 this.client.SelectFolder(folders[f]);
                 using (MboxrdStorageWriter mbox = format == "MBOX" ? new MboxrdStorageWriter(folderPath + ".mbox") : null)
@@ -302,7 +320,7 @@ namespace GMailBackupWizard
                         {
                             name = name.Replace(invalid, '_');
                         }
-                        string file = Path.Combine(folderPath, name.Trim());
+                        string file = Path.Combine(folderPath, name.Substring(0, Math.Min(name.Length, 80)).Trim());
                         switch (format)
                         {
                             case "MSG":

@@ -111,12 +111,30 @@ namespace GMailBackupWizard.Tests
         }
 
         [Fact]
-        public void EmptyDestinationWarnsAndStays()
+        public void LongSubjectIsSavedUnderAShortenedName()
+        {
+            using (Driver driver = new Driver())
+            {
+                string destination = BackUp(driver, 1, NewFolder(), "Long");
+                driver.WaitFor(() => driver.CurrentPage == driver.Get<object>("finishPage"));
+                Assert.StartsWith("1 messages were saved", driver.Get<Label>("finishMessageLabel").Text);
+                string file = Directory.GetFiles(Path.Combine(destination, "Long")).Single();
+                Assert.StartsWith("1 Long subject Long subject", Path.GetFileName(file));
+                Assert.Equal(string.Join(" ", Enumerable.Repeat("Long subject", 30)), MimeMessage.Load(file).Subject);
+            }
+        }
+
+        [Fact]
+        public void UnusableDestinationWarnsAndStays()
         {
             using (Driver driver = new Driver())
             {
                 List<string> messages = driver.Dialogs(() => BackUp(driver, 1, " ", "INBOX"));
                 Assert.Contains("destination", Assert.Single(messages));
+                Assert.Same(driver.Get<object>("destinationPage"), driver.CurrentPage);
+                driver.Get<TextBox>("destinationTextBox").Text = Path.Combine(Servers.Root, "README.md", "backup");
+                messages = driver.Dialogs(() => driver.Get<Button>("nextButton").PerformClick());
+                Assert.Contains("cannot be created", Assert.Single(messages));
                 Assert.Same(driver.Get<object>("destinationPage"), driver.CurrentPage);
             }
         }

@@ -34,6 +34,7 @@ namespace GMailBackupWizard.Tests
                 IMailFolder projects = root.Create("Work", true).Create("Projects", true);
                 IMailFolder large = root.Create("Large", true);
                 root.Create("[Gmail]", false).Create("Sent Mail", true);
+                root.Create("Long", true).Append(Message(string.Join(" ", Enumerable.Repeat("Long subject", 30)), new TextPart("plain") { Text = "Long" }));
                 BodyBuilder html = new BodyBuilder();
                 MimeEntity image = html.LinkedResources.Add("dot.png", new byte[] { 137, 80, 78, 71, 13, 10, 26, 10 }, new ContentType("image", "png"));
                 image.ContentId = "dot@example.com";

@@ -15,7 +15,7 @@ namespace GMailBackupWizard.Tests
             {
                 Assert.Empty(driver.Login(port: "993", connectionType: 2));
                 TreeView tree = driver.Get<TreeView>("folderTreeView");
-                Assert.Equal(new[] { "INBOX", "Large", "Work", "[Gmail]" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t, System.StringComparer.Ordinal));
+                Assert.Equal(new[] { "INBOX", "Large", "Long", "Work", "[Gmail]" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t, System.StringComparer.Ordinal));
                 Assert.Equal("Projects", driver.Node("Work/Projects").Text);
                 Assert.Equal("Work/Projects", driver.Node("Work/Projects").Tag);
                 Assert.Equal("[Gmail]/Sent Mail", driver.Node("[Gmail]/Sent Mail").Tag);
