@@ -56,7 +56,7 @@ namespace GMailBackupWizard
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            this.connectionTypeComboBox.SelectedIndex = 2;
+            this.connectionTypeComboBox.SelectedIndex = (int)SecurityOptions.SSLImplicit;
             this.ShowStep();
         }
 
@@ -396,7 +396,7 @@ namespace GMailBackupWizard
             }
             this.folderTreeView.Nodes.Clear();
             this.sidebarInfoValueLabel.Text = "";
-            this.wizard.GoToPage(0);
+            this.wizard.GoToPage(this.wizard.WizardPages.IndexOf(this.loginPage));
             this.ShowStep();
         }
 
